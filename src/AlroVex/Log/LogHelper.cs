@@ -76,9 +76,7 @@ namespace AlroVex.Log {
         }
 
         public static void LogWithTime (string text) {
-            // "hh" is a 12-hour clock with no AM/PM marker, so 13:05:09 and 01:05:09 both print as
-            // 01:05:09.
-            Log (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd hh:mm:ss"), text));
+            Log (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss"), text));
         }
 
         /// <summary>
@@ -97,7 +95,7 @@ namespace AlroVex.Log {
         public static void LogWithTime (string text, params object[] args) {
             // The timestamp is put in front before args are applied. It holds no braces, so args
             // indices still refer to the caller's text.
-            Log (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd hh:mm:ss"), text), args);
+            Log (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss"), text), args);
         }
 
         public static void LogLine () {
@@ -119,7 +117,7 @@ namespace AlroVex.Log {
         }
 
         public static void LogLineWithTime (string text) {
-            LogLine (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd hh:mm:ss"), text));
+            LogLine (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss"), text));
         }
 
         public static void LogLine (string text, params object[] args) {
@@ -133,7 +131,7 @@ namespace AlroVex.Log {
         }
 
         public static void LogLineWithTime (string text, params object[] args) {
-            LogLine (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd hh:mm:ss"), text), args);
+            LogLine (string.Format ("[{0}] {1}", DateTime.Now.ToString ("yyyy-MM-dd HH:mm:ss"), text), args);
         }
 
         #region Helper functions for warnings and errors
@@ -201,7 +199,7 @@ namespace AlroVex.Log {
         }
 
         /// <summary>
-        /// Output looks like "[yyyy-MM-dd hh:mm:ss] ERROR message".
+        /// Output looks like "[yyyy-MM-dd HH:mm:ss] ERROR message".
         /// </summary>
         public static void LogErrorLineWithTime (string text, params object[] args) {
             LogLineWithTime (string.Format ("{0} {1}", STRING_ERROR, string.Format (text, args)));
