@@ -125,5 +125,16 @@ namespace Tests {
                 foreach (var table in typeof (SIResources).GetProperties ().Where (p => p.PropertyType.Name == "Table`1"))
                     Assert.Equal (table.Name == "Models" || table.Name == "Model_lanes" ? 1 : 0, ((IQueryable<object>)table.GetValue (db)).Count ());
         }
+
+        [Fact]
+        public void EachSeriesOfAGraphIsItsOwnEntity () {
+            CreateDatabase ();
+            using (SIResources db = Open ()) {
+                db.GetTable<Graph_seriesproperty> ().InsertAllOnSubmit (new[] { new Graph_seriesproperty { Graphid = 7, Position = 1, Datafieldname = "A" }, new Graph_seriesproperty { Graphid = 7, Position = 2, Datafieldname = "B" } });
+                db.SubmitChanges ();
+            }
+            using (SIResources db = Open ())
+                Assert.Equal (new[] { "1A", "2B" }, db.GetTable<Graph_seriesproperty> ().OrderBy (g => g.Position).AsEnumerable ().Select (g => g.Position + g.Datafieldname));
+        }
     }
 }

@@ -10,8 +10,7 @@ namespace AlroVex.SI.Resources
 	using System;
 
 	/// <summary>
-	/// Only Graphid is marked as the primary key, so LINQ to SQL identifies a row by Graphid alone,
-	/// and two series with the same Graphid but different Position map to the same entity.
+	/// Graphid and Position together are the primary key, so each series of a graph is its own entity.
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="graph_seriesproperty")]
@@ -66,7 +65,7 @@ namespace AlroVex.SI.Resources
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", Storage="_Position", DbType="Int NOT NULL")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", Storage="_Position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
 		public int Position
 		{
