@@ -36,10 +36,11 @@ namespace Tests {
         }
 
         private string Export (string file, Model model) {
+            string path = Path.Combine (Temp, file);
             Directory.CreateDirectory (Temp);
-            using (FileStream stream = File.Create (Path.Combine (Temp, file)))
+            using (FileStream stream = File.Create (path))
                 new DataContractSerializer (typeof (Model)).WriteObject (stream, model);
-            return Path.Combine (Temp, file);
+            return path;
         }
 
         private void Install (string folder, string version = "8.0") {
@@ -49,7 +50,6 @@ namespace Tests {
         }
 
         private string Run (string program = "CalnoRex", string log = "SIDRAINT8") {
-            Directory.CreateDirectory (Temp);
             var start = new ProcessStartInfo ("mono", Path.Combine (Bin, program + ".exe")) { UseShellExecute = false };
             start.EnvironmentVariables ["TMPDIR"] = Temp;
             start.EnvironmentVariables ["MONO_REGISTRY_PATH"] = Path.Combine (_root, "registry");
