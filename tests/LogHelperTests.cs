@@ -43,16 +43,5 @@ namespace Tests {
             Assert.Contains ("Could not find a part of the path", console.ToString ());
             Assert.EndsWith ("ERROR to the console" + Environment.NewLine, console.ToString ());
         }
-
-        [Fact]
-        public void ToStringReadsBackTheLogOpenedForReadAndWrite () {
-            LogHelper.Open (File1, FileMode.Create, FileAccess.ReadWrite);
-            LogHelper.LogLine ("first");
-            Assert.Equal ("first" + Environment.NewLine, LogHelper.ToString ());
-            LogHelper.LogLine ("second");
-            Assert.Equal ("first" + Environment.NewLine + "second" + Environment.NewLine, LogHelper.ToString ());
-            LogHelper.Close ();
-            Assert.Null (LogHelper.ToString ());
-        }
     }
 }

@@ -8,9 +8,7 @@ using AlroVex.SI.Resources;
 using Xunit;
 
 namespace Tests {
-    /// <summary>
-    /// Each test has its own temp folder, registry and database; the programs run as a user starts them.
-    /// </summary>
+    // Each test has its own temp folder, registry and database; the programs run as a user starts them.
     public class ResourceDatabaseTests {
         private static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
         private readonly string _root = Path.Combine (Path.GetTempPath (), Guid.NewGuid ().ToString ());
@@ -32,6 +30,12 @@ namespace Tests {
             var model = new Model { Signature = signature, Name = "M" + signature, Position = position, Usermodel = usermodel };
             for (int lane = 1; lane <= lanes; lane++)
                 model.Model_lanes.Add (new Model_lane { Signature = signature, Position = lane });
+            return model;
+        }
+
+        private static Model TwoLanesOne (int signature) {
+            Model model = NewModel (signature, 0);
+            model.Model_lanes.Add (new Model_lane { Signature = signature, Position = 1 });
             return model;
         }
 
@@ -101,21 +105,25 @@ namespace Tests {
 
             string file = Path.Combine (Temp, "SIDRAINT8_UserModel_1.sim8");
             File.WriteAllText (file, "not a model");
+            Export ("SIDRAINT8_UserModel_2.sim8", TwoLanesOne (40));
             Assert.DoesNotContain ("Successfully", Run ());
             Assert.False (File.Exists (file));
+            using (SIResources db = Open ())
+                Assert.Equal (3, db.Models.Count ());
             Assert.Contains ("No User Models need to import.", Run ());
         }
 
         [Fact]
         public void CalnoRex61ImportsForVersion61 () {
-            CreateDatabase (NewModel (10, 1));
+            CreateDatabase (NewModel (10, 1), NewModel (11, 2));
             Install (Folder, "6.1");
             string file = Export ("SIDRAINT61_UserModel_1.sim6", NewModel (20, 0));
+            Export ("SIDRAINT61_UserModel_2.sim6", TwoLanesOne (30));
 
             Assert.Contains ("Successfully import User Model \"M20\" (Signature 20)", Run ("CalnoRex61", "SIDRAINT61"));
             Assert.False (File.Exists (file));
             using (SIResources db = Open ())
-                Assert.Equal ("20:1", db.Models.AsEnumerable ().Select (m => m.Signature + ":" + m.Position).Single ());
+                Assert.Equal (new[] { "11:2", "20:1" }, db.Models.OrderBy (m => m.Signature).AsEnumerable ().Select (m => m.Signature + ":" + m.Position));
         }
 
         [Fact]

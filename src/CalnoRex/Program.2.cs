@@ -113,12 +113,24 @@ namespace CalnoRex
 								userModel.Position = baseModels[i].Position;
 								// The old slot row is deleted and submitted before the insert, so
 								// the replaced model and the new one never coexist in the table;
-								// the new model takes over that slot's Position.
-								database.Models.DeleteOnSubmit(baseModels[i]);
-								database.SubmitChanges();
+								// the new model takes over that slot's Position. Both commit together,
+								// or, closed uncommitted, neither.
+								database.Connection.Open();
+								database.Transaction = database.Connection.BeginTransaction();
+								try
+								{
+									database.Models.DeleteOnSubmit(baseModels[i]);
+									database.SubmitChanges();
 
-								database.Models.InsertOnSubmit(userModel);
-								database.SubmitChanges();
+									database.Models.InsertOnSubmit(userModel);
+									database.SubmitChanges();
+									database.Transaction.Commit();
+								}
+								finally
+								{
+									database.Transaction = null;
+									database.Connection.Close();
+								}
 							}
 							else
 							{

@@ -100,13 +100,21 @@ namespace CalnoRex {
                                     userModel.Position = userModels [i].Position;
 
                                     // delete the existing userModel and insert new one
-                                    linqSIResources.Models.DeleteOnSubmit (userModels [i]);
-                                    // Submitted on its own, so the delete is committed before the
-                                    // insert runs.
-                                    linqSIResources.SubmitChanges ();
+                                    linqSIResources.Connection.Open ();
+                                    linqSIResources.Transaction = linqSIResources.Connection.BeginTransaction ();
+                                    try {
+                                        linqSIResources.Models.DeleteOnSubmit (userModels [i]);
+                                        // Submitted on its own, so the delete runs before the
+                                        // insert; both commit together or, closed uncommitted, neither.
+                                        linqSIResources.SubmitChanges ();
 
-                                    linqSIResources.Models.InsertOnSubmit (userModel);
-                                    linqSIResources.SubmitChanges ();
+                                        linqSIResources.Models.InsertOnSubmit (userModel);
+                                        linqSIResources.SubmitChanges ();
+                                        linqSIResources.Transaction.Commit ();
+                                    } finally {
+                                        linqSIResources.Transaction = null;
+                                        linqSIResources.Connection.Close ();
+                                    }
                                 } else {
                                     // With 12 rows in Models the new model gets Position 12. The
                                     // count is queried again, so a second append sees the first.

@@ -12,28 +12,28 @@ namespace AlroVex.SI.Resources
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=2)]
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
-		
+
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=3)]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(ThisKey="Signature,Position", OtherKey="Signature,Position")]
 		public EntitySet<Model_sitemodelparameters_awsc> Model_sitemodelparameters_awscs { get; set; }
-		
+
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=4)]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(ThisKey="Signature,Position", OtherKey="Signature,Position")]
 		public EntitySet<Model_sitemodelparameters_roundabout> Model_sitemodelparameters_roundabouts { get; set; }
-		
+
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=5)]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(ThisKey="Signature,Position", OtherKey="Signature,Position")]
 		public EntitySet<Model_sitemodelparameters_signalised> Model_sitemodelparameters_signaliseds { get; set; }
-		
+
 		[global::System.Runtime.Serialization.DataMemberAttribute(Order=6)]
 		[global::System.Data.Linq.Mapping.AssociationAttribute(ThisKey="Signature,Position", OtherKey="Signature,Position")]
 		public EntitySet<Model_sitemodelparameters_signcontrolled> Model_sitemodelparameters_signcontrolleds { get; set; }
-		
+
 		public Model_sitemodelparameter()
 		{
 			this.Initialize();
 		}
-		
+
 		private void Initialize()
 		{
 			this.Model_sitemodelparameters_awscs = new EntitySet<Model_sitemodelparameters_awsc>();
@@ -41,14 +41,14 @@ namespace AlroVex.SI.Resources
 			this.Model_sitemodelparameters_signaliseds = new EntitySet<Model_sitemodelparameters_signalised>();
 			this.Model_sitemodelparameters_signcontrolleds = new EntitySet<Model_sitemodelparameters_signcontrolled>();
 		}
-		
+
 		[global::System.Runtime.Serialization.OnDeserializing()]
 		public void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
 		{
 			this.Initialize();
 		}
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_class")]
 	public class Model_movement_class
@@ -60,7 +60,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_class_sitecontroltype")]
 	public class Model_movement_class_sitecontroltype
@@ -72,7 +72,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_mc_accel_param")]
 	public class Model_MC_accel_param
@@ -84,7 +84,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_mc_decel_param")]
 	public class Model_MC_decel_param
@@ -96,7 +96,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_mc_fuel_emission")]
 	public class Model_MC_fuel_emission
@@ -108,7 +108,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_twoway_signcontrol_adj_major_num_lane")]
 	public class Model_twoway_signcontrol_adj_major_num_lane
@@ -120,7 +120,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_twoway_signcontrol_adj_geometry_control")]
 	public class Model_twoway_signcontrol_adj_geometry_control
@@ -132,7 +132,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_gapacceptance_specific_app")]
 	public class Model_gapacceptance_specific_app
@@ -144,7 +144,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_site")]
 	public class Model_site
@@ -156,7 +156,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_site_bytype")]
 	public class Model_site_bytype
@@ -168,7 +168,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_leg")]
 	public class Model_leg
@@ -180,7 +180,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_leg_label")]
 	public class Model_leg_label
@@ -192,7 +192,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_leg_roundabout")]
 	public class Model_leg_roundabout
@@ -204,7 +204,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_leg_rou_hcm")]
 	public class Model_leg_rou_hcm
@@ -216,7 +216,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_lane")]
 	public class Model_lane
@@ -228,7 +228,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_lane_segment")]
 	public class Model_lane_segment
@@ -240,7 +240,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_lane_approach")]
 	public class Model_lane_approach
@@ -252,7 +252,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_island")]
 	public class Model_island
@@ -264,7 +264,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od")]
 	public class Model_movement_vehicle_od
@@ -276,7 +276,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od_awsc")]
 	public class Model_movement_vehicle_od_awsc
@@ -288,7 +288,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od_roundabout")]
 	public class Model_movement_vehicle_od_roundabout
@@ -300,7 +300,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od_signalised")]
 	public class Model_movement_vehicle_od_signalised
@@ -312,7 +312,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od_signcontrolled")]
 	public class Model_movement_vehicle_od_signcontrolled
@@ -324,7 +324,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_vehicle_od_mc")]
 	public class Model_movement_vehicle_od_mc
@@ -336,7 +336,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_movement_ped")]
 	public class Model_movement_ped
@@ -348,7 +348,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sequence")]
 	public class Model_sequence
@@ -360,7 +360,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_phase")]
 	public class Model_phase
@@ -372,7 +372,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_analysi")]
 	public class Model_analysi
@@ -384,7 +384,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_result_target")]
 	public class Model_result_target
@@ -396,7 +396,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_designlife")]
 	public class Model_designlife
@@ -408,7 +408,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_flowscale")]
 	public class Model_flowscale
@@ -420,7 +420,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sensitivity_group")]
 	public class Model_sensitivity_group
@@ -432,7 +432,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_site_modelsetting")]
 	public class Model_site_modelsetting
@@ -444,7 +444,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_network")]
 	public class Model_Network
@@ -456,7 +456,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_networkccg")]
 	public class Model_NetworkCCG
@@ -468,7 +468,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_networksite")]
 	public class Model_NetworkSite
@@ -480,7 +480,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_route")]
 	public class Model_Route
@@ -492,7 +492,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_networkresulttarget")]
 	public class Model_NetworkResultTarget
@@ -504,7 +504,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sitemodelparameters_awsc")]
 	public class Model_sitemodelparameters_awsc
@@ -516,7 +516,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sitemodelparameters_roundabout")]
 	public class Model_sitemodelparameters_roundabout
@@ -528,7 +528,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sitemodelparameters_signalised")]
 	public class Model_sitemodelparameters_signalised
@@ -540,7 +540,7 @@ namespace AlroVex.SI.Resources
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="position", DbType="Int NOT NULL", IsPrimaryKey=true)]
 		public int Position { get; set; }
 	}
-	
+
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="model_sitemodelparameters_signcontrolled")]
 	public class Model_sitemodelparameters_signcontrolled
