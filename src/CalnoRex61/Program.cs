@@ -60,12 +60,12 @@ namespace CalnoRex
 				SIResources database = new SIResources("Data Source=" + resourceDatabaseFile);
 				LogHelper.LogLineWithTime("Connected to Resource Database {0}", resourceDatabaseFile);
 
-				Model[] baseModels = (from m in database.Models
+				Model[] userModels = (from m in database.Models
 									  where m.Usermodel
 									  orderby m.Position
 									  select m).ToArray();
 
-				int impored = 0;
+				int imported = 0;
 
 				#region Add new and Existing User Model
 
@@ -81,7 +81,7 @@ namespace CalnoRex
 						{
 							// Counts files found, not successful imports, so a failed file still
 							// suppresses the "No User Models" message.
-							++impored;
+							++imported;
 							LogHelper.LogLineWithTime("Importing User Model from the file \"{0}\".", file);
 
 							Model userModel = null;
@@ -108,9 +108,9 @@ namespace CalnoRex
 								continue;
 							}
 
-							if (i < baseModels.Length)
+							if (i < userModels.Length)
 							{
-								userModel.Position = baseModels[i].Position;
+								userModel.Position = userModels[i].Position;
 								// The old slot row is deleted and submitted before the insert, so
 								// the replaced model and the new one never coexist in the table;
 								// the new model takes over that slot's Position. Both commit together,
@@ -119,7 +119,7 @@ namespace CalnoRex
 								database.Transaction = database.Connection.BeginTransaction();
 								try
 								{
-									database.Models.DeleteOnSubmit(baseModels[i]);
+									database.Models.DeleteOnSubmit(userModels[i]);
 									database.SubmitChanges();
 
 									database.Models.InsertOnSubmit(userModel);
@@ -152,7 +152,7 @@ namespace CalnoRex
 					}
 				}
 
-				if (impored == 0)
+				if (imported == 0)
 				{
 					LogHelper.LogLineWithTime("No User Models need to import.");
 				}
