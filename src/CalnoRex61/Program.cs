@@ -85,16 +85,10 @@ namespace CalnoRex
 							LogHelper.LogLineWithTime("Importing User Model from the file \"{0}\".", file);
 
 							Model userModel = null;
-							FileStream stream = new FileStream(file, FileMode.Open);
-							try
+							using (FileStream stream = new FileStream(file, FileMode.Open))
 							{
 								DataContractSerializer dcs = new DataContractSerializer(typeof(Model));
 								userModel = (Model)dcs.ReadObject(stream);
-							}
-							finally
-							{
-								if (stream != null)
-									stream.Dispose();
 							}
 
 							if (userModel == null)
