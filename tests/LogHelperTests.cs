@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests {
     public class LogHelperTests {
-        private static readonly string File1 = Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".log");
+        private static readonly string LogFile = Path.Combine (Path.GetTempPath (), Guid.NewGuid () + ".log");
 
         [Fact]
         public void LogsEachFormToTheOpenedFileWithA24HourStamp () {
@@ -14,7 +14,7 @@ namespace Tests {
             Environment.SetEnvironmentVariable ("TZ", "Etc/GMT" + (offset > 0 ? "-" : "+") + Math.Abs (offset));
             TimeZoneInfo.ClearCachedData ();
 
-            LogHelper.Open (File1, FileMode.Create, FileAccess.Write);
+            LogHelper.Open (LogFile, FileMode.Create, FileAccess.Write);
             LogHelper.Log ("plain {0} ", 1);
             LogHelper.LogLine ("line");
             LogHelper.LogLineWithTime ("stamped {0}", 2);
@@ -22,7 +22,7 @@ namespace Tests {
             LogHelper.LogErrorLineWithTime ("failed");
             LogHelper.Close ();
 
-            string[] lines = File.ReadAllLines (File1);
+            string[] lines = File.ReadAllLines (LogFile);
             Assert.Equal ("plain 1 line", lines [0]);
             Assert.Matches (@"^\[\d{4}-\d\d-\d\d 15:\d\d:\d\d\] stamped 2$", lines [1]);
             Assert.Equal ("WARNING careful {x}", lines [2]);
